@@ -577,7 +577,8 @@ namespace Regent.Generic
     public enum VersionMode
     {
         POS = 0,
-        FGS = 1
+        FGS = 1,
+        HT = 2
     }
 
     /// <summary>
